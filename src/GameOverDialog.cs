@@ -26,15 +26,9 @@ public class GameOverDialog : MonoBehaviour {
 	}
 
     void OnEnable() {
-        // With no rewarded-video instance the dialog closes at once, so the gem and close choices
-        // are never offered.
-        if (GoogleRewardVideo.instance == null) {
-            Hide();
-            return;
-        }
         // The counter rises on every showing, whatever the player picks, so the video is offered
         // only on the first showing (count 0) and only if an ad is loaded.
-        if (GameManager.instance.countContinute < 1 && GoogleRewardVideo.instance.isLoaded) {
+        if (GameManager.instance.countContinute < 1 && GoogleRewardVideo.instance != null && GoogleRewardVideo.instance.isLoaded) {
             videoButton.gameObject.SetActive(true);
         } else {
             videoButton.gameObject.SetActive(false);
