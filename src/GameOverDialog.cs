@@ -42,8 +42,7 @@ public class GameOverDialog : MonoBehaviour {
     }
 
     public void OnGemClick() {
-        int _gem = GemManager.instance.getGem();
-        if (_gem >= GemManager.instance.NUM_GEM_TO_CONTINUTE) {
+        if (GemManager.instance.getGem() >= GemManager.instance.NUM_GEM_TO_CONTINUTE) {
             // Outside the game state a click does nothing and the gems are kept.
             if (GameManager.instance.gameState == GameManager.GameState.game) {
                 GemManager.instance.UpdateGem(-GemManager.instance.NUM_GEM_TO_CONTINUTE);
